@@ -33,7 +33,7 @@ public class MainLogic : MonoBehaviour
     //Place the next guess midway between the limits of max and min.
     private void NextGuess()
     {
-        guess = Convert.ToInt32((max + min)/2);
+        guess = (max + min)/2;
         output.text = Convert.ToString(guess);
 
     }
